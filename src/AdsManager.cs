@@ -10,11 +10,11 @@ public class AdsManager : MonoBehaviour {
 		// startup scene.
 		DontDestroyOnLoad(gameObject);
 		Application.LoadLevel(Application.loadedLevel + 1);
-		StartCoroutine(ShowIntertitial());
+		StartCoroutine(ShowInterstitial());
 		StartCoroutine(LoadBanneOff());
 	}
 	
-	IEnumerator ShowIntertitial() {
+	IEnumerator ShowInterstitial() {
 		GoogleMobileAdsScript.RequestInterstitial();
 		yield return new WaitForSeconds(3);
 		GoogleMobileAdsScript.ShowInterstitial();
@@ -33,7 +33,7 @@ public class AdsManager : MonoBehaviour {
 		// 420 seconds of scaled play time is seven minutes.
 		if(curtime > 420) {
 			curtime = 0;
-			StartCoroutine(ShowIntertitial());
+			StartCoroutine(ShowInterstitial());
 			StartCoroutine(LoadBanneOff());
 		}
 
