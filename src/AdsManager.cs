@@ -11,7 +11,7 @@ public class AdsManager : MonoBehaviour {
 		DontDestroyOnLoad(gameObject);
 		Application.LoadLevel(Application.loadedLevel + 1);
 		StartCoroutine(ShowInterstitial());
-		StartCoroutine(LoadBanneOff());
+		StartCoroutine(LoadBannerOff());
 	}
 	
 	IEnumerator ShowInterstitial() {
@@ -20,7 +20,7 @@ public class AdsManager : MonoBehaviour {
 		GoogleMobileAdsScript.ShowInterstitial();
 	}
 
-	IEnumerator LoadBanneOff() {
+	IEnumerator LoadBannerOff() {
 		yield return new WaitForSeconds(0.1f);
 		GoogleMobileAdsScript.CreateBanner();
 		yield return new WaitForSeconds(3);
@@ -34,7 +34,7 @@ public class AdsManager : MonoBehaviour {
 		if(curtime > 420) {
 			curtime = 0;
 			StartCoroutine(ShowInterstitial());
-			StartCoroutine(LoadBanneOff());
+			StartCoroutine(LoadBannerOff());
 		}
 
 	}
